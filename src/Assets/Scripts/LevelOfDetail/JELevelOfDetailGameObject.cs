@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class JELevelOfDetailGameObject : MonoBehaviour 
+{
+	void Start () 
+	{
+	}
+	
+	void Update () 
+	{
+	}
+}

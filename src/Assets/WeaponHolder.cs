@@ -1,0 +1,23 @@
+using UnityEngine;
+
+public class WeaponHolder : MonoBehaviour
+{
+    public GameObject weaponHandMain;
+    public GameObject weaponHandSecondary;
+    GameObject weapon;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    public void SetWeapon(GameObject newWeapon)
+    {
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+    }
+}
