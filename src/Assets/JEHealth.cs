@@ -21,6 +21,11 @@ public class JEHealth : MonoBehaviour
     public JEHealthPart[] parts;
     bool dead;
 
+    public void AddHealth(float amount)
+    {
+        currentHealth = Mathf.Min(currentHealth + amount, maxHealth);
+    }
+
     public void DeathStarted()
     { }
 

@@ -5,7 +5,7 @@ public class JEConsumeItem : MonoBehaviour {
 	public float healHealth = 100.0f;
 	public bool Consume()
 	{
-		if(SniperHealth.Current.healthBase.MaxHealth == SniperHealth.Current.healthBase.CurrentHealth)
+		if(SniperHealth.Current.healthBase.maxHealth == SniperHealth.Current.healthBase.currentHealth)
 		{
 			return false;
 		}

@@ -1,0 +1,9 @@
+public class ActionBase
+{
+    public enum ActiveState
+    {
+        Idle,
+        Walk,
+        Attack
+    }
+}

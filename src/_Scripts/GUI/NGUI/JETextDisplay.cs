@@ -1,0 +1,7 @@
+using UnityEngine;
+
+namespace Assets.Scripts.GUI.NGUI
+{
+	public class JETextDisplay : MonoBehaviour {
+	}
+}
