@@ -35,5 +35,18 @@ class Program
 		setting.AddComponent<JELevelOfDetailSetting>();
 		setting.SendMessage("Update");
 		System.Console.WriteLine("detail setting Low enabled: " + high.name + " active " + high.activeSelf + ", " + low.name + " active " + low.activeSelf + ", setting active " + setting.activeSelf);
+
+		GameObject zombie = new GameObject("zombie");
+		JEHealth health = zombie.AddComponent<JEHealth>();
+		health.npc = zombie.AddComponent<JENPCBase>();
+		health.currentHealth = 100;
+		health.defaultPart = zombie.AddComponent<JEHealthPart>();
+		health.defaultPart.damageTable = new[] { new JEHealthPart.DamageTable { damageType = Globals.DamageType.BULLET, damageModifier = 2 } };
+		for (int frame = 1; zombie.activeSelf; frame++)
+		{
+			health.AddDamage(new JEDamage { amount = 20, damageType = Globals.DamageType.BULLET }, null);
+			zombie.SendMessage("Update");
+			System.Console.WriteLine("frame " + frame + ": " + (zombie.activeSelf ? "zombie health " + health.currentHealth : "zombie inactive"));
+		}
 	}
 }

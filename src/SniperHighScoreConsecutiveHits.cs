@@ -23,6 +23,21 @@ public class SniperHighScoreConsecutiveHits : MonoBehaviour {
 		return ret;
 	}
 
+	public void Hit(Globals.TargetType type) {
+		if (type!=targetType) {
+			return;
+		}
+		cHits++;
+		cTimeout=timeout;
+		inEffect=true;
+		if (cHits>=consecutiveHits) {
+			tempScore+=(int)(hitScoreBonus*hitScoreModifier);
+			if (activitateOnTargetReached!=null) {
+				activitateOnTargetReached.SetActive(true);
+			}
+		}
+	}
+
 	// Update is called once per frame
 	void Update() {
 		if (inEffect) {

@@ -127,6 +127,47 @@ public class GameTests
 	}
 
 	[Fact]
+	public void WeaponHolderPutsNewWeaponInMainHandAndDestroysTheOld()
+	{
+		GameObject hand = new GameObject("hand"), pistol = new GameObject("pistol"), rifle = new GameObject("rifle");
+		WeaponHolder holder = new GameObject("sniper").AddComponent<WeaponHolder>();
+		holder.weaponHandMain = hand;
+		holder.SetWeapon(pistol);
+		holder.SetWeapon(rifle);
+		Assert.Same(hand.transform, rifle.transform.parent);
+		Assert.Null(pistol.transform.parent);
+		Assert.Equal(1, hand.transform.childCount);
+	}
+
+	[Fact]
+	public void ConsecutiveHitsOfItsTypeGiveBonusOnceThenTimeOut()
+	{
+		GameObject banner = new GameObject("banner");
+		banner.SetActive(false);
+		GameObject scorer = new GameObject("scorer");
+		SniperHighScoreConsecutiveHits streak = scorer.AddComponent<SniperHighScoreConsecutiveHits>();
+		streak.consecutiveHits = 2;
+		streak.hitScoreBonus = 10;
+		streak.hitScoreModifier = 1.5f;
+		streak.activitateOnTargetReached = banner;
+		streak.Hit(Globals.TargetType.HEAD);
+		streak.Hit(Globals.TargetType.BODY);
+		Assert.Equal(0, streak.GetTurnScore());
+		streak.Hit(Globals.TargetType.HEAD);
+		Assert.True(banner.activeSelf);
+		Assert.Equal(15, streak.GetTurnScore());
+		Assert.Equal(0, streak.GetTurnScore());
+
+		Time.deltaTime = 0.6f;
+		for (int frame = 0; frame < 3; frame++)
+			scorer.SendMessage("Update");
+		Assert.False(streak.inEffect);
+		Assert.False(banner.activeSelf);
+		streak.Hit(Globals.TargetType.HEAD);
+		Assert.Equal(0, streak.GetTurnScore());
+	}
+
+	[Fact]
 	public void RvoVectorLiesOnTheGround()
 	{
 		Vector3 v = UnityHelper.Vector3(new RVO.Vector2(2, 5));

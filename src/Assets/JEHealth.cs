@@ -26,6 +26,15 @@ public class JEHealth : MonoBehaviour
         currentHealth = Mathf.Min(currentHealth + amount, maxHealth);
     }
 
+    public void AddDamage(JEDamage damage, JEHealthPart part)
+    {
+        damage.calculatedDamage = damage.amount;
+        if (part == null)
+            part = defaultPart;
+        part.CalculateDamage(npc, damage);
+        frameDamage.calculatedDamage += damage.calculatedDamage;
+    }
+
     public void DeathStarted()
     { }
 

@@ -14,6 +14,10 @@ public class WeaponHolder : MonoBehaviour
 
     public void SetWeapon(GameObject newWeapon)
     {
+        if (weapon != null && weapon != newWeapon)
+            Destroy(weapon);
+        weapon = newWeapon;
+        weapon.transform.SetParent(weaponHandMain.transform);
     }
 
     // Update is called once per frame

@@ -1,7 +1,7 @@
 using Assets.Scripts.Methods;
 using UnityEngine;
 
-public class JENPCHealthCondition : MonoBehaviour
+public class JENPCHealthCondition : JEConditionBase
 {
     // Start is called before the first frame update
     void Start()
@@ -13,5 +13,10 @@ public class JENPCHealthCondition : MonoBehaviour
     void Update()
     {
         
+    }
+
+    public override bool Evaluate(JENPCBase npc)
+    {
+        return npc.gameObject.GetCachedComponentInChildren<JEHealth>().currentHealth > 0;
     }
 }
