@@ -32,7 +32,7 @@ public class BetterList<T>
 
 	public int size { get { return items.Count; } }
 
-	public T this[int i] { get { return items[i]; } set { items[i] = value; } }
+	public T this[int i] { get { return items[i]; } }
 
 	public void Add(T item)
 	{

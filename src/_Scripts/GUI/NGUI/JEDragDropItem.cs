@@ -1,6 +1,6 @@
 using UnityEngine;
 
-	public class JEDragDropItem : MonoBehaviour
-	{
-		public GameObject prefab;
-	}
+public class JEDragDropItem : MonoBehaviour
+{
+	public GameObject prefab;
+}
