@@ -47,6 +47,10 @@ public class GameTests
 		Assert.True(dust.activeSelf);
 		setting.SendMessage("Update");
 		Assert.False(setting.activeSelf);
+
+		Object.Destroy(tree);
+		JELevelOfDetailManager.SetDetailLevel(JELevelOfDetailObject.LODLevels.High);
+		Assert.False(high.activeSelf);
 	}
 
 	[Fact]
@@ -118,8 +122,13 @@ public class GameTests
 		body.transform.SetParent(npc.transform);
 		JEHealth health = body.AddComponent<JEHealth>();
 		JEHealthPart head = npc.AddComponent<JEHealthPart>(), torso = body.AddComponent<JEHealthPart>();
+		GameObject arm = new GameObject("arm");
+		arm.transform.SetParent(npc.transform);
+		JEHealthPart hand = arm.AddComponent<JEHealthPart>();
+		arm.SetActive(false);
 		Assert.Same(health, npc.GetCachedComponentInChildren<JEHealth>());
 		Assert.Equal(new[] { head, torso }, npc.GetCachedComponentsInChildren<JEHealthPart>());
+		Assert.Equal(new[] { head, torso, hand }, npc.GetCachedComponentsInChildren<JEHealthPart>(true));
 
 		body.transform.SetParent(null);
 		Assert.Same(health, npc.GetCachedComponentInChildren<JEHealth>());

@@ -30,7 +30,7 @@ public class JESearchCache : MonoBehaviour
 		if (!d.TryGetValue(typeof(T), out r))
 		{
 			r = new List<Component>();
-			r.AddRange(gameObject.GetComponentsInChildren<T>());
+			r.AddRange(gameObject.GetComponentsInChildren<T>(all));
 			d.Add(typeof(T), r);
 		}
 

@@ -11,6 +11,11 @@ public static class JELevelOfDetailManager
 		Apply(obj);
 	}
 
+	public static void Remove(JELevelOfDetailObject obj)
+	{
+		objects.Remove(obj);
+	}
+
 	public static void SetDetailLevel(JELevelOfDetailObject.LODLevels level)
 	{
 		currentLevel = level;

@@ -26,4 +26,9 @@ public class JELevelOfDetailObject : MonoBehaviour
 	{
 		JELevelOfDetailManager.Add(this);
 	}
+
+	void OnDestroy ()
+	{
+		JELevelOfDetailManager.Remove(this);
+	}
 }
