@@ -15,8 +15,8 @@ using UnityEngine;
 			
 			if (ddi != null)
 			{
-				GameObject prefab = NGUITools.AddChild(gameObject, ddi.prefab);
-				Transform t = prefab.transform;
+				GameObject child = NGUITools.AddChild(gameObject, ddi.prefab);
+				Transform t = child.transform;
 				t.position = UICamera.lastHit.point;
 	
 				if (rotatePlacedObject)
